@@ -1,0 +1,37 @@
+using System;
+using Encore.BL.Infrastructure;
+using Encore.DataContainers.Prescription;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+
+namespace Encore.BL.Interface.Prescription
+{
+    /// <summary>
+    /// Abstract contract for a humidifier prescription, loadable by interaction, prescription or
+    /// patient.
+    /// </summary>
+    public abstract class IHumidifierPrescription :
+          BusinessLogicObject<HumidifierPrescriptionData>
+    {
+        #region Loading Methods
+
+        public abstract void LoadByInteractionID(int interactionID);
+        
+        public abstract void LoadByPrescriptionID(int prescriptionID);
+        
+        public abstract void LoadByPatientID(int patientID);
+        
+        #endregion
+
+        #region Saving Methods
+
+        /// <summary>
+        /// Returns validation results rather than throwing, so callers must check IsValid before
+        /// assuming the prescription was stored.
+        /// </summary>
+        public abstract ValidationResults Save();
+
+        public abstract ValidationResults Save(String username);
+
+        #endregion
+    }
+}
