@@ -1,0 +1,9 @@
+namespace Encore.DataContainers.People
+{
+    /// <summary>
+    /// Data of one patient.
+    /// </summary>
+    public class PatientData
+    {
+    }
+}
